@@ -425,7 +425,7 @@ namespace RenbeRix
 
         public GTFKS() {
             InitializeComponent();
-            Command_Context_Changed += GTBSI_Command_Context_Changed;
+            Command_Context_Changed += GTFKS_Command_Context_Changed;
 
             NUD_FIRSTTIME_GTFKS.ValueChanged += Command_TextChanged;
             NUD_SECONDTIME_GTFKS.ValueChanged += Command_TextChanged;
@@ -456,7 +456,7 @@ namespace RenbeRix
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void GTBSI_Command_Context_Changed(object sender, EventArgs e)
+        private void GTFKS_Command_Context_Changed(object sender, EventArgs e)
         {
             // Runs on every Command_Context change, so each control edit pushes the rebuilt
             // command to the send box.
